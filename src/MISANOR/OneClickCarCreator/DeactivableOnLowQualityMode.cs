@@ -9,8 +9,8 @@ namespace MISANOR.OneClickCarCreator
 		/// </summary>
 		void Start () 
 		{
-			// Hides the object every time, whatever the quality setting.
-			this.gameObject.SetActive(false);
+			if (QualitySettings.GetQualityLevel() == 0)
+				this.gameObject.SetActive(false);
         }
     }
 }
