@@ -13,7 +13,7 @@ public class PedestrianKiller : MonoBehaviour
 		// Searches only the collider's own object, not its parents.
 		Pedestrian component = col.GetComponent<Pedestrian>();
 		// Unity's bool check also skips destroyed components, not only null.
-		if ((bool)component)
+		if (component)
 		{
 			component.Kill(base.transform.position, speed);
 		}
